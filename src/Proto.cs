@@ -7,6 +7,33 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Proto {
 
+  /// <summary>Holder for reflection information generated from proto.proto</summary>
+  public static partial class ProtoReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for proto.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static ProtoReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Cgtwcm90by5wcm90bxIFcHJvdG8qygEKBkFjdGlvbhIJCgVDTElDSxAAEgoK",
+            "BlNFTEVDVBABEggKBFRZUEUQAhIMCghTRU5EX0tFWRADEgoKBlNDUk9MTBAE",
+            "EhAKDFNXSVRDSF9GUkFNRRAFEhAKDFNFVF9DSEVDS0JPWBAGEhAKDFNFVF9D",
+            "T01CT0JPWBAHEg4KClNFVF9TTElERVIQCBINCglTRVRfVkFMVUUQCRINCglQ",
+            "SUNLX0RBVEUQChIQCgxDTE9TRV9XSU5ET1cQCxIPCgtNT1ZFX1dJTkRPVxAM",
+            "KjgKCUZyYW1ld29yaxILCgdXSU5ET1dTEAASCAoESkFWQRABEgsKB0JST1dT",
+            "RVIQAhIHCgNTQVAQA2IGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Proto.Action), typeof(global::Proto.Framework), }, null, null));
+    }
+    #endregion
+
+  }
   #region Enums
   /// <summary>The Actions exposed by the Nexus</summary>
   public enum Action {
